@@ -41,6 +41,7 @@ public class Ads : MonoBehaviour
 		AdRequest request = new AdRequest.Builder().Build();
 		// Load the interstitial with the request.
 		interstitial.LoadAd(request);
+		StopCoroutine("Interstitial");
 		StartCoroutine("Interstitial");
 	}
 
