@@ -9,15 +9,15 @@ public class Ads : MonoBehaviour
 
 	void Awake()
 	{
-		if (obje == null)
+		if (instance == null)
 		{
-			obje = this;
+			instance = this;
 			DontDestroyOnLoad(gameObject);
 			// Only the first instance persists across scenes and runs the timer; later copies are
 			// destroyed so ads never stack.
 			StartCoroutine("Show");
 		}
-		else if (this != obje)
+		else if (this != instance)
 			Destroy(gameObject);
 	}
 
@@ -30,7 +30,7 @@ public class Ads : MonoBehaviour
 		}
 	}
 
-	public static Ads obje = null;
+	public static Ads instance = null;
 
 	InterstitialAd interstitial;
 	string interstitialId = "YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID";
